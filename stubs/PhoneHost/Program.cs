@@ -1,5 +1,6 @@
 // Stand-in for the phone that launches the app: it does the phone's part and no more. It starts the
-// app on the start page that the app's manifest names, prints that page as text, and closes the app.
+// app on the start page that the app's manifest names, prints that page as text, taps the links whose
+// labels are given as arguments, and closes the app.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -56,6 +57,16 @@ namespace PhoneHost
                 Console.WriteLine(item.Header);
                 foreach (var link in Descendants(item).OfType<HyperlinkButton>())
                     Console.WriteLine("  " + link.Content);
+            }
+
+            var links = Descendants(panorama).OfType<HyperlinkButton>().ToList();
+            foreach (var label in labels)
+            {
+                var link = links.FirstOrDefault(button => Equals(button.Content, label));
+                if (link == null)
+                    Console.WriteLine("No link is labelled " + label + ".");
+                else
+                    link.OnClick();
             }
 
             PhoneApplicationService.Current.OnClosing();

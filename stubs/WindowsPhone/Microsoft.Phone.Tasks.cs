@@ -1,4 +1,4 @@
-// Stand-in for the phone's browser. It fetches nothing.
+// Stand-in for the phone's browser: Show prints the address it would open and fetches nothing.
 using System;
 
 namespace Microsoft.Phone.Tasks
@@ -9,6 +9,7 @@ namespace Microsoft.Phone.Tasks
 
         public void Show()
         {
+            Console.WriteLine("WebBrowserTask: " + Uri.AbsoluteUri);
         }
     }
 }

@@ -30,5 +30,20 @@ namespace System.Windows.Controls
         public object Content { get; set; }
 
         public event EventHandler<RoutedEventArgs> Click;
+
+        // A tap on the button. What the handler throws goes to Application.UnhandledException, and
+        // ends the run unless a handler handled it.
+        public void OnClick()
+        {
+            try
+            {
+                Click?.Invoke(this, new RoutedEventArgs());
+            }
+            catch (Exception exception)
+            {
+                if (!Application.Current.OnUnhandledException(exception))
+                    throw;
+            }
+        }
     }
 }

@@ -26,10 +26,25 @@ namespace System.Windows
         {
             XamlReader.Load(component, resourceLocator);
         }
+
+        // As on the phone, an exception nobody caught goes to UnhandledException; true when a handler handled it.
+        internal bool OnUnhandledException(Exception exception)
+        {
+            var args = new ApplicationUnhandledExceptionEventArgs(exception);
+            UnhandledException?.Invoke(this, args);
+            return args.Handled;
+        }
     }
 
     public class ApplicationUnhandledExceptionEventArgs : EventArgs
     {
+        public ApplicationUnhandledExceptionEventArgs(Exception exception)
+        {
+            ExceptionObject = exception;
+        }
+
+        public Exception ExceptionObject { get; }
+
         public bool Handled { get; set; }
     }
 
