@@ -53,5 +53,27 @@ namespace 招聘网址导航集.Tests
             Assert.Equal("http://123.sogou.com/shwz/zhaopinshan1xi.html", opened["山西"]);
             Assert.Equal("http://123.sogou.com/shwz/zhaopinshanxi.html", opened["陕西"]);
         }
+
+        // As on the phone, a start page that can't be created and a tap that throws end the run,
+        // after App's handlers were told; a handler that sets Handled keeps the run going.
+        [Fact]
+        public void FailuresReachTheAppsHandlersAndAreNotSwallowed()
+        {
+            var app = new App();
+            Assert.Throws<InvalidOperationException>(() => app.RootFrame.Navigate(new Uri("/NoSuchPage.xaml", UriKind.Relative)));
+            Assert.Null(app.RootVisual);
+
+            app = Program.Start();
+            var link = Program.Descendants(app.RootFrame.Content).OfType<HyperlinkButton>().First();
+            var failure = new InvalidOperationException("tap");
+            link.Click += (sender, e) => throw failure;
+            Exception told = null;
+            app.UnhandledException += (sender, e) => told = e.ExceptionObject;
+            Assert.Same(failure, Assert.Throws<InvalidOperationException>(link.OnClick));
+            Assert.Same(failure, told);
+
+            app.UnhandledException += (sender, e) => e.Handled = true;
+            link.OnClick();
+        }
     }
 }
